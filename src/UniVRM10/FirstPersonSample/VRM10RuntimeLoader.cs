@@ -28,6 +28,8 @@ namespace UniVRM10.FirstPersonSample
         private void Start()
         {
             SetupTarget(m_target);
+            m_canvas.LoadVRMButton.onClick.AddListener(LoadVRMClicked);
+            m_canvas.LoadBVHButton.onClick.AddListener(LoadBVHClicked);
         }
 
         async void LoadVRMClicked()
