@@ -99,11 +99,9 @@ namespace Il2CppInterop.Runtime
             RuntimeHelpers.RunClassConstructor(Target<Type>(klass).TypeHandle);
         }
 
-        public static uint il2cpp_field_get_offset(IntPtr field)
-        {
-            var info = Target<FieldInfo>(field);
-            return (uint)(s_header + (int)Marshal.OffsetOf(info.DeclaringType, info.Name));
-        }
+        public static uint il2cpp_field_get_offset(IntPtr field) => (uint)Offset(Target<FieldInfo>(field));
+
+        static int Offset(FieldInfo field) => s_header + (int)Marshal.OffsetOf(field.DeclaringType, field.Name);
 
         public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value)
         {
@@ -164,7 +162,7 @@ namespace Il2CppInterop.Runtime
             var value = RuntimeHelpers.GetUninitializedObject(type);
             foreach (var field in type.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
             {
-                var at = obj + s_header + Marshal.OffsetOf(type, field.Name);
+                var at = obj + Offset(field);
                 field.SetValue(value, field.FieldType.IsValueType ? Marshal.PtrToStructure(at, field.FieldType) : Target<object>(*(IntPtr*)at));
             }
             return value;
@@ -175,7 +173,7 @@ namespace Il2CppInterop.Runtime
             var type = value.GetType();
             foreach (var field in type.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
             {
-                var at = obj + s_header + Marshal.OffsetOf(type, field.Name);
+                var at = obj + Offset(field);
                 var fieldValue = field.GetValue(value);
                 if (field.FieldType.IsValueType)
                 {
