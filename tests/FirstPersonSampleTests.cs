@@ -20,7 +20,7 @@ namespace Tests
         [Fact]
         public void LoadVrmLinksTheModelLookingAtTheFaceCamera()
         {
-            Assert.Equal("source: model Alicia, looking at FaceCamera, meshes hidden, control rig 2 bones",
+            Assert.Equal("source: model Alicia, looking at FaceCamera, meshes shown, control rig 2 bones",
                 Scene(Files.Vrm() + "\n", "vrm")[1]);
         }
 

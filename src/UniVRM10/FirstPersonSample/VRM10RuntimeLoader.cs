@@ -49,13 +49,14 @@ namespace UniVRM10.FirstPersonSample
 
         private async Task<Vrm10Instance> LoadAsync(string path, IAwaitCaller awaitCaller)
         {
-            // Loaded meshes start hidden (showMeshes: false), and a control rig is generated for
-            // the model.
+            // Loaded meshes start hidden (showMeshes: false) and are shown once the model is loaded;
+            // a control rig is generated for the model.
             var instance = await Vrm10.LoadPathAsync(path,
                 controlRigGenerationOption: ControlRigGenerationOption.Generate,
                 showMeshes: false,
                 awaitCaller: awaitCaller
             );
+            instance.Meshes.ForEach(x => x.SetActive(true));
             return instance;
         }
 
