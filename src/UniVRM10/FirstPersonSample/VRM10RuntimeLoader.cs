@@ -18,11 +18,11 @@ namespace UniVRM10.FirstPersonSample
         public HumanPoseTransfer m_source;
         public HumanPoseTransfer m_target;
 
-        void SetupTarget(HumanPoseTransfer m_target)
+        void SetupTarget(HumanPoseTransfer target)
         {
             // The target starts with the Neutral expression at full weight 1 before any source is
             // linked.
-            m_target.GetComponent<VRM10BlendShapeProxy>().AccumulateValue(BlendShapePreset.Neutral, 1);
+            target.GetComponent<VRM10BlendShapeProxy>().AccumulateValue(BlendShapePreset.Neutral, 1);
         }
 
         private void Start()
