@@ -75,8 +75,6 @@ namespace UniVRM10.FirstPersonSample
             }
 
             m_source.SetSource(src);
-
-            return;
         }
     }
 }
